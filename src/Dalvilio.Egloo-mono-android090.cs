@@ -322,4 +322,63 @@ namespace TelvaVo.OpenGL.Core {
 		[global::Android.Runtime.Register ("unbind", "()V", "GetUnbindHandler:TelvaVo.OpenGL.Core.IGlBindableInvoker, Dalvilio.Egloo")]
 		void Unbind ();
 	}
+
+	[global::Android.Runtime.Register ("com/telvavo/opengl/core/GlBindable", DoNotGenerateAcw=true)]
+	internal partial class IGlBindableInvoker : global::Java.Lang.Object, IGlBindable {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/telvavo/opengl/core/GlBindable", typeof (IGlBindableInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IGlBindableInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static global::System.Delegate cb_bind;
+		static global::System.Delegate GetBindHandler ()
+		{
+			if (cb_bind == null)
+				cb_bind = new global::System.Action<IntPtr, IntPtr> (n_Bind);
+			return cb_bind;
+		}
+
+		static void n_Bind (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::TelvaVo.OpenGL.Core.IGlBindable> (native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.Bind ();
+		}
+
+		public unsafe void Bind ()
+		{
+			const string __id = "bind.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		static global::System.Delegate cb_unbind;
+		static global::System.Delegate GetUnbindHandler ()
+		{
+			if (cb_unbind == null)
+				cb_unbind = new global::System.Action<IntPtr, IntPtr> (n_Unbind);
+			return cb_unbind;
+		}
+
+		static void n_Unbind (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::TelvaVo.OpenGL.Core.IGlBindable> (native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.Unbind ();
+		}
+
+		public unsafe void Unbind ()
+		{
+			const string __id = "unbind.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+	}
 }

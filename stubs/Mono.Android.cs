@@ -90,11 +90,13 @@ namespace Java.Interop {
 			name = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			StaticMethods = new JniStaticMethods (this);
+			InstanceMethods = new JniInstanceMethods (this);
 		}
 
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType => type ??= new JniType (StandIn.JavaVM.NewGlobalRef (StandIn.JavaVM.FindClass (name)));
 		public JniStaticMethods StaticMethods { get; }
+		public JniInstanceMethods InstanceMethods { get; }
 	}
 
 	public class JniStaticMethods {
@@ -104,10 +106,21 @@ namespace Java.Interop {
 		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 			new JniObjectReference (StandIn.JavaVM.NewLocalRef (StandIn.JavaVM.Call (members, null, encodedMember, parameters)));
 	}
+
+	public class JniInstanceMethods {
+		readonly JniPeerMembers members;
+		internal JniInstanceMethods (JniPeerMembers members) => this.members = members;
+
+		public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			StandIn.JavaVM.Call (members, StandIn.JavaVM.Object (self.PeerReference.Handle), encodedMember, parameters);
+	}
 }
 
 namespace Java.Lang {
 	public class Object : IJavaObject, IJavaPeerable {
+		// A C# subclass: its Java-side object is the class that is generated for it on a device.
+		public Object () => Handle = StandIn.JavaVM.NewGlobalRef (StandIn.CallableWrapper.For (this));
+
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
 			Handle = StandIn.JavaVM.NewGlobalRef (StandIn.JavaVM.Object (handle));
@@ -122,6 +135,18 @@ namespace Java.Lang {
 		protected virtual Type ThresholdType => null;
 
 		public void Dispose () => StandIn.JavaVM.Globals.TryRemove (Handle, out _);
+
+		// The managed object behind the reference, or, for a Java object, a new instance of the invoker that T names.
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+		{
+			if (StandIn.JavaVM.Object (handle) is StandIn.CallableWrapper wrapper) {
+				if (transfer == JniHandleOwnership.TransferLocalRef)
+					JNIEnv.DeleteLocalRef (handle);
+				return (T) (object) wrapper.Managed;
+			}
+			var invoker = typeof (T).Assembly.GetType (typeof (T).GetCustomAttribute<RegisterAttribute> ().Connector, true);
+			return (T) Activator.CreateInstance (invoker, handle, transfer);
+		}
 	}
 
 	public class Throwable : Exception {
@@ -175,6 +200,37 @@ namespace StandIn {
 				return method.Invoke (self, args);
 			} catch (TargetInvocationException e) {
 				throw new Java.Lang.Throwable (e.InnerException.Message, e.InnerException);
+			}
+		}
+	}
+
+	// What the Java class generated for a C# subclass does on a device: each Java method of an interface that the
+	// C# class implements calls the handler that the Register connector of that interface method names
+	// ("handler:type, assembly"), and invokes the delegate that it returns with the object's reference.
+	class CallableWrapper : DispatchProxy {
+		internal Java.Lang.Object Managed;
+
+		internal static object For (Java.Lang.Object managed)
+		{
+			var register = managed.GetType ().GetInterfaces ().Select (i => i.GetCustomAttribute<RegisterAttribute> ()).FirstOrDefault (r => r != null);
+			var wrapper = register == null ? new CallableWrapper () : (CallableWrapper) Create (JavaVM.FindClass (register.Name), typeof (CallableWrapper));
+			wrapper.Managed = managed;
+			return wrapper;
+		}
+
+		protected override object Invoke (MethodInfo method, object[] args)
+		{
+			var register = Managed.GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ())
+				.Select (m => m.GetCustomAttribute<RegisterAttribute> ())
+				.First (r => r?.Name == method.Name && r.Signature == JavaVM.Signature (method));
+			var connector = register.Connector.Split (':', 2);
+			var handler = (Delegate) Type.GetType (connector [1], true)
+				.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+			var self = JavaVM.NewLocalRef (this);
+			try {
+				return handler.DynamicInvoke (IntPtr.Zero, self);
+			} finally {
+				JNIEnv.DeleteLocalRef (self);
 			}
 		}
 	}

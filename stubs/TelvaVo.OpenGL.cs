@@ -40,3 +40,10 @@ namespace com.telvavo.opengl.extensions {
 		public static float[] scaleZ (float[] m, float factor) => scale (m, 1, 1, factor);
 	}
 }
+
+namespace com.telvavo.opengl.core {
+	public interface GlBindable {
+		void bind ();
+		void unbind ();
+	}
+}
